@@ -1,0 +1,10 @@
+namespace Obrotro.Console.Chrome
+{
+    /// <summary>
+    /// Kind of button that an ObrotroButtonChrome draws.
+    /// </summary>
+    public enum ButtonType
+    {
+        Button
+    }
+}

@@ -1,0 +1,10 @@
+namespace Obrotro.Console.Chrome
+{
+    /// <summary>
+    /// Colour of an ObrotroLogoChrome.
+    /// </summary>
+    public enum LogoColor
+    {
+        Grey
+    }
+}

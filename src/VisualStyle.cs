@@ -1,0 +1,11 @@
+namespace Obrotro.Console.Chrome
+{
+    /// <summary>
+    /// Colour scheme of the button and scroll bar chromes.
+    /// </summary>
+    public enum VisualStyle
+    {
+        Light,
+        Dark
+    }
+}
