@@ -83,14 +83,16 @@ namespace Obrotro.Console.Chrome.Tests
                 .Where(a => AttributeName(md, a) == "ThemeInfoAttribute")
                 .Select(a =>
                 {
+                    // The prolog, then the theme dictionary's location, then the generic one's.
                     var blob = md.GetBlobReader(a.Value);
                     blob.ReadUInt16();
-                    return (Theme: blob.ReadInt32(), Generic: blob.ReadInt32());
+                    blob.ReadInt32();
+                    return blob.ReadInt32();
                 })
                 .ToList());
 
             // ResourceDictionaryLocation.SourceAssembly is 1.
-            Assert.Equal(1, Assert.Single(locations).Generic);
+            Assert.Equal(1, Assert.Single(locations));
         }
 
         private static T ReadLibrary<T>(Func<MetadataReader, T> read)
