@@ -49,9 +49,7 @@ namespace Obrotro.Console.Chrome
 
         private static bool ShouldShow()
         {
-            var remoteSession = NativeMethods.GetSystemMetrics(NativeMethods.SystemMetric.SM_REMOTESESSION);
-
-            return remoteSession != 0;
+            return NativeMethods.GetSystemMetrics(NativeMethods.SystemMetric.SM_REMOTESESSION) != 0;
         }
     }
 }

@@ -18,13 +18,11 @@ namespace Obrotro.Console.Chrome
             var deltaX = point.X - Math.Floor(point.X);
             var deltaY = point.Y - Math.Floor(point.Y);
 
-            var uiElement = Child as UIElement;
-            
-            if (uiElement != null)
+            if (Child != null)
             {
                 // Rounds to the nearest whole unit. An origin at 10.3 shifts by -0.3 to 10.0, and
                 // 10.7 shifts by +0.3 to 11.0. An exact .5 rounds up.
-                uiElement.Arrange(new Rect(
+                Child.Arrange(new Rect(
                     deltaX < 0.5 ? -deltaX : 1.0 - deltaX,
                     deltaY < 0.5 ? -deltaY : 1.0 - deltaY, arrangeSize.Width, arrangeSize.Height));
             }
@@ -35,10 +33,10 @@ namespace Obrotro.Console.Chrome
 
         protected override Size MeasureOverride(Size constraint)
         {
-            if (Child is UIElement uiElement)
+            if (Child != null)
             {
-                uiElement.Measure(constraint);
-                return new Size(uiElement.DesiredSize.Width, uiElement.DesiredSize.Height);
+                Child.Measure(constraint);
+                return Child.DesiredSize;
             }
 
             // Without a child, the desired size is zero.
