@@ -198,9 +198,7 @@ namespace Obrotro.Console.Chrome.Tests
                 var setter = style.Elements(Wpf + "Setter").FirstOrDefault(s => (string) s.Attribute("Property") == "Template");
                 if (setter != null)
                 {
-                    return setter.Attribute("Value") is { } value
-                        ? StaticResource(value.Value)
-                        : setter.Element(Wpf + "Setter.Value")?.Element(Wpf + "ControlTemplate");
+                    return StaticResource((string) setter.Attribute("Value"));
                 }
 
                 style = style.Attribute("BasedOn") is { } basedOn ? StaticResource(basedOn.Value) : null;
